@@ -5,9 +5,6 @@ using System.Runtime.InteropServices;
 using AxWMPLib;
 using WMPLib;
 using Gecko;
-using Gecko.WebIDL;
-using Gecko.Interop;
-using Gecko.Events;
 
 namespace GPSPlayer
 {

@@ -60,6 +60,8 @@ namespace GPSPlayer
         [StructLayout(LayoutKind.Sequential)]
         struct ES_GR_GPSInfos
         {
+            // As many entries as the native side fills at most: one a second for an hour.
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3600)]
             public ES_GR_GPSInfo[] infos;
         }
 
@@ -80,8 +82,8 @@ namespace GPSPlayer
         public MainForm()
         {
             InitializeComponent();
-            Text = App.AppResources.AboutInfo.VCHWSdZ4LJ();
-            Icon = App.AppResources.AboutInfo.LwqWMto2KQ();
+            Text = App.AppResources.AboutInfo.GetWindowTitle();
+            Icon = App.AppResources.AboutInfo.GetAppIcon();
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -726,7 +728,7 @@ namespace GPSPlayer
                     Properties.Resources.Mute64Image(),
                     Properties.Resources.Mute72Image(),
                     Properties.Resources.Mute80Image(),
-                    Properties.Resources.YUEwll6wus(),
+                    Properties.Resources.Mute96Image(),
                     Properties.Resources.Mute128Image()); else
                 setPictureBoxImage(this.buttonVolumn, 
                     Properties.Resources.Volume48Image(),
@@ -786,7 +788,7 @@ namespace GPSPlayer
                 Properties.Resources.Full72Image(),
                 Properties.Resources.Full80Image(),
                 Properties.Resources.Full96Image(),
-                Properties.Resources.DU4FXEP8Aa());
+                Properties.Resources.Full128Image());
         }
 
         // 设置封包背面的按钮的图标和一些属性
@@ -840,7 +842,7 @@ namespace GPSPlayer
             setPictureBoxImage(this.buttonMap,
                 Properties.Resources.Map32Image(),
                 Properties.Resources.Map48Image(),
-                Properties.Resources.TMdF3OFwed(),
+                Properties.Resources.Map64Image(),
                 Properties.Resources.Map72Image());
         }
 
@@ -1192,7 +1194,7 @@ namespace GPSPlayer
             setPictureBoxImage(this.buttonMap, 
                 Properties.Resources.Map32Image(),
                 Properties.Resources.Map48Image(),
-                Properties.Resources.TMdF3OFwed(),
+                Properties.Resources.Map64Image(),
                 Properties.Resources.Map72Image());
 
             mapToggle();
@@ -1261,7 +1263,7 @@ namespace GPSPlayer
                     Properties.Resources.Mute64Image(),
                     Properties.Resources.Mute72Image(),
                     Properties.Resources.Mute80Image(),
-                    Properties.Resources.YUEwll6wus(),
+                    Properties.Resources.Mute96Image(),
                     Properties.Resources.Mute128Image());
             }
         }
@@ -1404,7 +1406,7 @@ namespace GPSPlayer
                 Properties.Resources.FastSelected72Image(),
                 Properties.Resources.FastSelected80Image(),
                 Properties.Resources.FastSelected96Image(),
-                Properties.Resources.aTjFwVEGBS());
+                Properties.Resources.FastSelected128Image());
 
             WMPLib.WMPPlayState state = axWindowsMediaPlayer1.playState;
             if (state == WMPLib.WMPPlayState.wmppsPlaying || state == WMPLib.WMPPlayState.wmppsPaused)
@@ -1458,7 +1460,7 @@ namespace GPSPlayer
                 Properties.Resources.Full72Image(),
                 Properties.Resources.Full80Image(),
                 Properties.Resources.Full96Image(),
-                Properties.Resources.DU4FXEP8Aa());
+                Properties.Resources.Full128Image());
 
             WMPLib.WMPPlayState state = axWindowsMediaPlayer1.playState;
             // Full screen is entered only with media in progress; timer1_Tick turns it off once

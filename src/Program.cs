@@ -21,6 +21,17 @@ namespace GPSPlayer
         [DllImport("user32.dll", EntryPoint = "ShowWindow", CharSet = CharSet.Auto)]
         public static extern int ShowWindow(IntPtr hwnd, int nCmdShow);
 
+        [STAThread]
+        public static void Main()
+        {
+            Dictionary<String, object> dic = new Dictionary<String, object>();
+            dic.Add("ProductName", "GPSPlayer");
+            dic.Add("WindowTitle", "GPSPlayer");
+            dic.Add("Icon", System.Drawing.SystemIcons.Application);
+            dic.Add("NeedStartForm", true);
+            DoRun(dic);
+        }
+
         public static void DoRun(Dictionary<String, object> dic)
         {
             // Product info must be set first, because the window title below and the default

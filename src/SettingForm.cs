@@ -13,7 +13,6 @@ using System.Drawing.Text;
 using System.Threading;
 using System.Globalization;
 using Gecko;
-using Gecko.DOM;
 
 namespace GPSPlayer
 {
