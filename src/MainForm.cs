@@ -1106,7 +1106,12 @@ namespace GPSPlayer
                 {
                     graphics.CopyFromScreen(sourceRect.X + offsetX, sourceRect.Y + offsetY,
                         0, 0, bitmap.Size, CopyPixelOperation.SourceCopy);
-                    bitmap.Save(filename, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    // Saved through a stream, so the file goes where the framework's own file
+                    // calls put it on every platform.
+                    using (FileStream stream = File.Create(filename))
+                    {
+                        bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    }
                 }
             }
 
@@ -1149,7 +1154,8 @@ namespace GPSPlayer
                 return;
             }
 
-            System.Diagnostics.Process.Start("explorer.exe", path);
+            // Quoted, so a folder with spaces in its name reaches explorer.exe as one argument.
+            System.Diagnostics.Process.Start("explorer.exe", "\"" + path + "\"");
         }
         #endregion
 

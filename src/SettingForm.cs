@@ -172,7 +172,9 @@ namespace GPSPlayer
             // and Families[0] needs at least one family loaded.
             pf.AddFontFile(Path.GetFullPath(Application.StartupPath + "\\Malgun_Gothic.ttf"));
             FontFamily fm = pf.Families[0];
-            System.Drawing.Font fnt2 = new Font(fm, 15.75f, FontStyle.Regular);
+            // Made by the family's name: Mono's libgdiplus cannot measure a font made from a
+            // private collection's family (FontFamilyNotFound), so setting it would throw.
+            System.Drawing.Font fnt2 = new Font(fm.Name, 15.75f, FontStyle.Regular);
             comboBoxLanguage.Font = fnt2;
 
             CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
