@@ -54,7 +54,7 @@ namespace GPSPlayer.Tests
                     catch (Exception e) { error = e; }
                     finally { done.Set(); }
                 });
-                Assert.True(done.WaitOne(60000), "the UI thread did not finish in time");
+                Assert.True(done.WaitOne(30000), "the UI thread did not finish in time");
             }
             if (error != null)
                 throw new Exception("on the UI thread", error);
@@ -87,18 +87,23 @@ namespace GPSPlayer.Tests
                 timer.Interval = 100;
                 timer.Tick += delegate
                 {
-                    timer.Stop();
-                    foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                    foreach (Form form in Application.OpenForms)
                     {
                         if (!form.Modal || !form.Visible || seen.Contains(form))
                             continue;
                         seen.Add(form);
                         FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         texts.Add(message != null ? (string)message.GetValue(form) : form.Text);
-                        if (message != null || answer == null || !answer(form))
-                            form.Close();
+                        // Answered from the dialog's own message loop, where this timer goes on
+                        // ticking for any dialog that the answer opens.
+                        Form dialog = form;
+                        dialog.BeginInvoke((Action)(() =>
+                        {
+                            if (message != null || answer == null || !answer(dialog))
+                                dialog.Close();
+                        }));
+                        break;
                     }
-                    timer.Start();
                 };
                 timer.Start();
                 try { action(); }
@@ -107,11 +112,67 @@ namespace GPSPlayer.Tests
             return texts;
         }
 
-        private static IEnumerable<Form> Cast(this FormCollection forms)
+        /// <summary>
+        /// The main window as WindowLayoutManager hands it out, shown over the test's video list
+        /// folder; the map and G-sensor windows open beside it.
+        /// </summary>
+        public static MainForm MainWindow()
         {
-            foreach (Form form in forms)
-                yield return form;
+            MainForm main = null;
+            Run(() =>
+            {
+                main = AppCore.WindowLayoutManager.GetInstance().GetMainForm();
+                if (!main.Visible)
+                {
+                    main.basedir = Clips.Folder("basedir");
+                    main.Show();
+                    Pump(200);
+                }
+            });
+            return main;
         }
+
+        /// <summary>
+        /// Drops the windows of the layout manager, so that the next one starts afresh.
+        /// </summary>
+        public static void ResetWindows()
+        {
+            FieldInfo instance = typeof(AppCore.WindowLayoutManager).GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic);
+            AppCore.WindowLayoutManager manager = (AppCore.WindowLayoutManager)instance.GetValue(null);
+            if (manager != null)
+            {
+                Field<Form>(manager, "_mapForm")?.Dispose();
+                Field<Form>(manager, "_gSensorForm")?.Dispose();
+                Field<Form>(manager, "_mainForm")?.Dispose();
+            }
+            instance.SetValue(null, null);
+        }
+
+        /// <summary>
+        /// Makes the video list hold just these clips, dropped on the window, and double-clicks
+        /// the first one. Returns the messages shown meanwhile.
+        /// </summary>
+        public static List<string> Play(MainForm main, params string[] clips)
+        {
+            return WithDialogs(() =>
+            {
+                File.Delete(Path.Combine(main.basedir, "videos.xml"));
+                Field<AxWMPLib.AxWindowsMediaPlayer>(main, "axWindowsMediaPlayer1").Ctlcontrols.stop();
+                main.GetType().GetField("currentPlayMovie", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, -1);
+                Call(main, "listBoxVideos_DragDrop", main, new DragEventArgs(new DataObject(DataFormats.FileDrop, clips), 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link));
+                DoubleClickOn(main, 0);
+            });
+        }
+
+        public static void DoubleClickOn(MainForm main, int index)
+        {
+            ListBox list = Field<ListBox>(main, "listBoxVideos");
+            list.ClearSelected();
+            list.SelectedIndex = index;
+            Call(main, "listBoxVideos_DoubleClick", list, EventArgs.Empty);
+        }
+
+        public static MouseEventArgs Click = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
 
         public static object Call(object target, string method, params object[] args)
         {
