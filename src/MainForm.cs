@@ -1106,8 +1106,8 @@ namespace GPSPlayer
                 {
                     graphics.CopyFromScreen(sourceRect.X + offsetX, sourceRect.Y + offsetY,
                         0, 0, bitmap.Size, CopyPixelOperation.SourceCopy);
-                    // Saved through a stream, so the file goes where the framework's own file
-                    // calls put it on every platform.
+                    // Saved through a stream: Mono's Bitmap.Save hands the path to libgdiplus
+                    // as it is, which would take the backslashes as part of the file's name.
                     using (FileStream stream = File.Create(filename))
                     {
                         bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
