@@ -18,12 +18,6 @@ namespace GPSPlayer.Tests
     {
         private static readonly string settings = Path.Combine(Application.StartupPath, "Setting.xml");
 
-        private static Dictionary<string, object> ProductInfo(bool startPage)
-        {
-            return new Dictionary<string, object> { { "ProductName", "GPSPlayer" }, { "WindowTitle", "GPSPlayer" },
-                { "Icon", System.Drawing.SystemIcons.Application }, { "NeedStartForm", startPage } };
-        }
-
         /// <summary>
         /// Runs DoRun until check, called once the main window shows, has looked at it.
         /// </summary>
@@ -48,7 +42,7 @@ namespace GPSPlayer.Tests
                 CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
                 try
                 {
-                    Program.DoRun(ProductInfo(startPage));
+                    Program.DoRun(UI.ProductInfo(startPage));
                 }
                 finally
                 {
@@ -57,7 +51,7 @@ namespace GPSPlayer.Tests
                     if (!main.IsDisposed)
                         main.Close();
                     UI.ResetWindows();
-                    App.AppResources.AboutInfo.SetProductInfo(ProductInfo(false));
+                    App.AppResources.AboutInfo.SetProductInfo(UI.ProductInfo(false));
                 }
             });
         }

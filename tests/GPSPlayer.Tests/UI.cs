@@ -31,16 +31,22 @@ namespace GPSPlayer.Tests
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
+            // Made here: the UI thread would wait on this type's initialisation to call it.
+            Dictionary<string, object> productInfo = ProductInfo(false);
             Run(() =>
             {
                 // What Main hands to DoRun; the settings font is read from the test host's folder.
-                App.AppResources.AboutInfo.SetProductInfo(new Dictionary<string, object> {
-                    { "ProductName", "GPSPlayer" }, { "WindowTitle", "GPSPlayer" },
-                    { "Icon", System.Drawing.SystemIcons.Application }, { "NeedStartForm", false } });
+                App.AppResources.AboutInfo.SetProductInfo(productInfo);
                 string font = Path.Combine(Application.StartupPath, "Malgun_Gothic.ttf");
                 if (!File.Exists(font))
                     File.Copy("Malgun_Gothic.ttf", font);
             });
+        }
+
+        public static Dictionary<string, object> ProductInfo(bool startPage)
+        {
+            return new Dictionary<string, object> { { "ProductName", "GPSPlayer" }, { "WindowTitle", "GPSPlayer" },
+                { "Icon", System.Drawing.SystemIcons.Application }, { "NeedStartForm", startPage } };
         }
 
         public static void Run(Action action)
@@ -159,9 +165,17 @@ namespace GPSPlayer.Tests
                 File.Delete(Path.Combine(main.basedir, "videos.xml"));
                 Field<AxWMPLib.AxWindowsMediaPlayer>(main, "axWindowsMediaPlayer1").Ctlcontrols.stop();
                 main.GetType().GetField("currentPlayMovie", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, -1);
-                Call(main, "listBoxVideos_DragDrop", main, new DragEventArgs(new DataObject(DataFormats.FileDrop, clips), 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link));
+                Drop(main, clips);
                 DoubleClickOn(main, 0);
             });
+        }
+
+        /// <summary>
+        /// Drops files or folders on the window, as the desktop does.
+        /// </summary>
+        public static void Drop(MainForm main, params string[] paths)
+        {
+            Call(main, "listBoxVideos_DragDrop", main, new DragEventArgs(new DataObject(DataFormats.FileDrop, paths), 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link));
         }
 
         public static void DoubleClickOn(MainForm main, int index)

@@ -19,11 +19,6 @@ namespace GPSPlayer.Tests
             return doc.SelectNodes("Videos/Video/@Path").Cast<XmlNode>().Select(n => n.Value).ToArray();
         }
 
-        private void Drop(params string[] paths)
-        {
-            UI.Call(main, "listBoxVideos_DragDrop", main, new DragEventArgs(new DataObject(DataFormats.FileDrop, paths), 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link));
-        }
-
         [Fact]
         public void DroppedFoldersAddTheirClipsOnce()
         {
@@ -35,8 +30,8 @@ namespace GPSPlayer.Tests
 
             UI.Run(() =>
             {
-                Drop(folder);
-                Drop(folder, top);
+                UI.Drop(main, folder);
+                UI.Drop(main, folder, top);
 
                 Assert.Equal(new[] { top, nested }, Listed());
                 Assert.Equal(new object[] { top, nested }, UI.Field<ListBox>(main, "listBoxVideos").Items.Cast<object>());
