@@ -650,16 +650,15 @@ namespace GPSPlayer
             if (degree > 10)
                 return String.Format("{0}:  {1:##.000000}°", direction, degree);
 
-            return String.Format("{0}:   {1:#.000000}°", direction, degree);
+            return String.Format("{0}:   {1:0.000000}°", direction, degree);
         }
 
         #region 自动化布局部分
 
         private void tableLayoutPanel6_CellPaint(object sender, TableLayoutCellPaintEventArgs e)
         {
-            Pen pen = new Pen(Color.Black);
-            e.Graphics.DrawRectangle(pen, e.CellBounds.X, e.CellBounds.Y, e.CellBounds.X + e.CellBounds.Width,
-                                     e.CellBounds.Y + e.CellBounds.Height);
+            using (Pen pen = new Pen(Color.Black))
+                e.Graphics.DrawRectangle(pen, e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width, e.CellBounds.Height);
         }
 
         private void MainForm_SizeChanged(object sender, EventArgs e)
@@ -928,25 +927,30 @@ namespace GPSPlayer
 
         private Size measureStringDisplaySize(Font font, string text)
         {
-            Graphics graphics = this.CreateGraphics();
             // Measured with LeftAndRightPadding, the same flags getFitFontSize uses, so the two
             // agree on widths.
-            return TextRenderer.MeasureText(graphics, text, font, new Size(0, 0), TextFormatFlags.LeftAndRightPadding);
+            using (Graphics graphics = this.CreateGraphics())
+                return TextRenderer.MeasureText(graphics, text, font, new Size(0, 0), TextFormatFlags.LeftAndRightPadding);
         }
 
         // 计算在给定区域内能显示文字的最大字号
         private int getFitFontSize(int maxWidth, int maxHeight, string text)
         {
-            // Grows from 1 until the text overflows and returns the last size that fitted, or 0
-            // when even size 1 does not fit. Called on every resize.
+            // Grows from 1 until the text overflows and returns the last size that fitted, or 1
+            // when even size 1 does not fit, since a font cannot be made at size 0. Called on
+            // every resize.
             int fontSize = 1;
             Graphics graphics = this.CreateGraphics();
             while (true)
             {
                 Font font = new Font("Trebuchet MS", (float) fontSize, FontStyle.Regular);
                 Size size = TextRenderer.MeasureText(graphics, text, font, new Size(0, 0), TextFormatFlags.LeftAndRightPadding);
+                font.Dispose();
                 if (size.Width > maxWidth || size.Height > maxHeight)
-                    return fontSize - 1;
+                {
+                    graphics.Dispose();
+                    return Math.Max(fontSize - 1, 1);
+                }
                 fontSize++;
             }
         }
@@ -1565,8 +1569,10 @@ namespace GPSPlayer
 
             // 如果记录的时间不为空,则显示时间数据.
             if (item.Created.ToBinary() != 0)
-                e.Graphics.DrawString(item.Created.ToString(), new Font("Trebuchet MS", (float) 10, FontStyle.Regular),
-                                      Brushes.White, (float) (e.Bounds.X + 3), (float) (e.Bounds.Y + 22));
+                using (Font dateFont = new Font("Trebuchet MS", (float) 10, FontStyle.Regular))
+                    e.Graphics.DrawString(item.Created.ToString(), dateFont,
+                                          Brushes.White, (float) (e.Bounds.X + 3), (float) (e.Bounds.Y + 22));
+            nameFont.Dispose();
         }
 
         #region 文件拖动增加

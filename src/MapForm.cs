@@ -109,8 +109,9 @@ namespace GPSPlayer
         {
             CultureInfo current = Thread.CurrentThread.CurrentUICulture;
             // Walks up to the neutral parent, so any specific culture under zh-CHS matches while
-            // other Chinese neutral cultures fall through to Google maps.
-            while (!current.IsNeutralCulture)
+            // other Chinese neutral cultures fall through to Google maps. The invariant culture is
+            // its own parent and not neutral, so the walk stops there.
+            while (!current.IsNeutralCulture && !current.Equals(CultureInfo.InvariantCulture))
             {
                 current = current.Parent;
             }

@@ -65,7 +65,8 @@ namespace GPSPlayer
             e.ToolStrip.ForeColor = _colorTable.FontColor;
             if (e.ToolStrip is ToolStripDropDown)
             {//子菜单的背景色
-                e.Graphics.FillRectangle(new SolidBrush(_colorTable.DropDownItemBackColor),e.AffectedBounds);
+                using (SolidBrush brush = new SolidBrush(_colorTable.DropDownItemBackColor))
+                    e.Graphics.FillRectangle(brush,e.AffectedBounds);
             }
             else if (e.ToolStrip is MenuStrip)
             {//顶级菜单的背景色
@@ -127,7 +128,8 @@ namespace GPSPlayer
 
         protected override void OnRenderSeparator(ToolStripSeparatorRenderEventArgs e)
         {
-            e.Graphics.DrawLine(new Pen(_colorTable.SeparatorColor), 0, 2, e.Item.Width, 2);
+            using (Pen pen = new Pen(_colorTable.SeparatorColor))
+                e.Graphics.DrawLine(pen, 0, 2, e.Item.Width, 2);
         }
 
         protected override void OnRenderToolStripBorder(ToolStripRenderEventArgs e)
@@ -136,8 +138,9 @@ namespace GPSPlayer
             {//子菜单的边框
                 // Width-1 and Height-1 keep the pen stroke inside the bounds. Without them the
                 // right and bottom edges would be clipped.
-                e.Graphics.DrawRectangle(new Pen(_colorTable.DropDownBorder),
-                    new Rectangle(0, 0, e.AffectedBounds.Width - 1, e.AffectedBounds.Height - 1));
+                using (Pen pen = new Pen(_colorTable.DropDownBorder))
+                    e.Graphics.DrawRectangle(pen,
+                        new Rectangle(0, 0, e.AffectedBounds.Width - 1, e.AffectedBounds.Height - 1));
             }
             else
             {
@@ -163,6 +166,8 @@ namespace GPSPlayer
             path.AddRectangle(rct);
             g.SmoothingMode = SmoothingMode.AntiAlias;
             g.FillPath(lgb, path);
+            path.Dispose();
+            lgb.Dispose();
         }
     }
 }

@@ -179,8 +179,9 @@ namespace GPSPlayer
 
             CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
             // Walk up to the neutral parent so a specific culture matches a key in GetLanguage,
-            // e.g. "de-DE" becomes "de" and "pt-BR" becomes "pt".
-            while (culture.IsNeutralCulture == false)
+            // e.g. "de-DE" becomes "de" and "pt-BR" becomes "pt". The walk stops at the invariant
+            // culture, its own parent, which GetLanguage shows as English.
+            while (culture.IsNeutralCulture == false && !culture.Equals(CultureInfo.InvariantCulture))
             {
                 culture = culture.Parent;
             }
@@ -203,6 +204,7 @@ namespace GPSPlayer
             {
                 textBoxPic.Text = dlg.SelectedPath;
             }
+            dlg.Dispose();
         }
 
         private void buttonOK_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)

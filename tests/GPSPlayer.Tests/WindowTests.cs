@@ -60,6 +60,42 @@ namespace GPSPlayer.Tests
             });
             UI.Run(() => Assert.Equal(after, SettingConfig.instance.PicPath));
             UI.Run(() => SettingConfig.instance.Language = "");
+
+            // Under the invariant UI culture the language list falls back to English.
+            CultureInfo culture = null;
+            UI.Run(() => { culture = Thread.CurrentThread.CurrentUICulture; Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture; });
+            try
+            {
+                UI.WithDialogs(() => Menu("settingToolStripMenuItem").PerformClick(), dialog =>
+                {
+                    language = UI.Field<ComboBox>(dialog, "comboBoxLanguage").Text;
+                    return false;
+                });
+            }
+            finally
+            {
+                UI.Run(() => Thread.CurrentThread.CurrentUICulture = culture);
+            }
+            Assert.Equal("English", language);
+        }
+
+        [Fact]
+        public void AWindowTooSmallForAnyReadoutFontStillLaysItsReadoutsOut()
+        {
+            UI.Run(() =>
+            {
+                System.Drawing.Size size = main.Size;
+                try
+                {
+                    main.Size = new System.Drawing.Size(60, 40);
+                    UI.Call(main, "adjustAllControls");
+                    Assert.Equal(1f, UI.Field<Label>(main, "labelLat").Font.Size);
+                }
+                finally
+                {
+                    main.Size = size;
+                }
+            });
         }
 
         [Fact]
@@ -105,6 +141,9 @@ namespace GPSPlayer.Tests
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-TW");
                     Assert.False(MapForm.IsChinese());
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+                    Assert.False(MapForm.IsChinese());
+                    // The invariant culture is its own parent: the walk must stop there.
+                    Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
                     Assert.False(MapForm.IsChinese());
                 }
                 finally
