@@ -1,8 +1,7 @@
 using System;
 using System.Collections;
-using GPSPlayer;
 
-namespace mjeTx7SeQ2xDZ5Zss3
+namespace GPSPlayer
 {
     /// <summary>
     /// The GPS track of the clip that plays: its points in time order, with the distance along
@@ -13,14 +12,14 @@ namespace mjeTx7SeQ2xDZ5Zss3
         /// <summary>
         /// The points, as GPSPoint.
         /// </summary>
-        public ArrayList mfrWjuwmkS = new ArrayList();
+        public ArrayList points = new ArrayList();
 
         private DateTime startTime = new DateTime(0);
 
         /// <summary>
         /// The clip's start time; point times are offsets from it.
         /// </summary>
-        public void QsgcYJifId(DateTime start)
+        public void SetStartTime(DateTime start)
         {
             startTime = start;
         }
@@ -28,30 +27,30 @@ namespace mjeTx7SeQ2xDZ5Zss3
         /// <summary>
         /// Adds a point; timeMs is its offset from the start time in milliseconds.
         /// </summary>
-        public void kymcs9lyLn(double lat, double lon, double timeMs, short x, short y, short z, double speed)
+        public void AddPoint(double lat, double lon, double timeMs, short x, short y, short z, double speed)
         {
-            mfrWjuwmkS.Add(new GPSPoint(lat, lon, timeMs, x, y, z, speed));
+            points.Add(new GPSPoint(lat, lon, timeMs, x, y, z, speed));
         }
 
         /// <summary>
         /// Called once after the last point: the metres along the track from the first point and
         /// to the last one.
         /// </summary>
-        public void hHHc0G0WYW()
+        public void ComputeDistances()
         {
             Geodesy.GaussKrugerProjection projection = new Geodesy.GaussKrugerProjection();
             double total = 0;
-            for (int i = 0; i < mfrWjuwmkS.Count; i++)
+            for (int i = 0; i < points.Count; i++)
             {
-                GPSPoint point = (GPSPoint)mfrWjuwmkS[i];
+                GPSPoint point = (GPSPoint)points[i];
                 if (i > 0)
                 {
-                    GPSPoint previous = (GPSPoint)mfrWjuwmkS[i - 1];
+                    GPSPoint previous = (GPSPoint)points[i - 1];
                     total += projection.Distance(previous.lon, previous.lat, point.lon, point.lat);
                 }
                 point.distFromSrc = total;
             }
-            foreach (GPSPoint point in mfrWjuwmkS)
+            foreach (GPSPoint point in points)
             {
                 point.distToDes = total - point.distFromSrc;
             }
@@ -60,21 +59,21 @@ namespace mjeTx7SeQ2xDZ5Zss3
         /// <summary>
         /// True when the track holds no point.
         /// </summary>
-        public bool rTFcrACLIL()
+        public bool IsEmpty()
         {
-            return mfrWjuwmkS.Count == 0;
+            return points.Count == 0;
         }
 
         /// <summary>
         /// The index of the last point whose time is not after the position; the first point
         /// before the track starts.
         /// </summary>
-        public int wpncBA4UTH(double positionMs)
+        public int IndexAt(double positionMs)
         {
             int index = 0;
-            for (int i = 0; i < mfrWjuwmkS.Count; i++)
+            for (int i = 0; i < points.Count; i++)
             {
-                if (((GPSPoint)mfrWjuwmkS[i]).time <= positionMs)
+                if (((GPSPoint)points[i]).time <= positionMs)
                     index = i;
             }
             return index;
@@ -83,12 +82,12 @@ namespace mjeTx7SeQ2xDZ5Zss3
         /// <summary>
         /// Copies the point in force at the position into point; false when the track is empty.
         /// </summary>
-        public bool st8cUbE132(double positionMs, GPSPoint point)
+        public bool TryGetPointAt(double positionMs, GPSPoint point)
         {
-            if (rTFcrACLIL())
+            if (IsEmpty())
                 return false;
 
-            GPSPoint found = (GPSPoint)mfrWjuwmkS[wpncBA4UTH(positionMs)];
+            GPSPoint found = (GPSPoint)points[IndexAt(positionMs)];
             point.lat = found.lat;
             point.lon = found.lon;
             point.time = found.time;

@@ -9,7 +9,6 @@ using System.Xml;
 using System.Windows.Forms;
 using AxWMPLib;
 using PlayBarEX;
-using mjeTx7SeQ2xDZ5Zss3;
 using Models;
 using AppCore;
 using GPSPlayer.ResourceStrings;
@@ -201,8 +200,8 @@ namespace GPSPlayer
             }
 
             // Playback starts before the track is parsed. timer1 is a Windows Forms timer ticking
-            // on the UI thread, so no tick runs until the track is built and hHHc0G0WYW has been
-            // called.
+            // on the UI thread, so no tick runs until the track is built and ComputeDistances has
+            // been called.
             axWindowsMediaPlayer1.URL = filename;
             axWindowsMediaPlayer1.Ctlcontrols.play();
 
@@ -257,7 +256,7 @@ namespace GPSPlayer
                     if (tmFirstPoint.ToBinary() == 0)
                     {
                         tmFirstPoint = t;
-                        g_sensor.QsgcYJifId(t);
+                        g_sensor.SetStartTime(t);
                     }
 
                     // Entries without valid hemisphere letters are left out of the track, but may
@@ -282,7 +281,7 @@ namespace GPSPlayer
 
                     // Offset goes in milliseconds to match the play position used in timer1_Tick.
                     // Sensor values are scaled by 100 into short, e.g. 1.25 becomes 125.
-                    g_sensor.kymcs9lyLn(info.lat, info.log, offset * 1000,
+                    g_sensor.AddPoint(info.lat, info.log, offset * 1000,
                         (short)(info.x * 100), (short)(info.y * 100), (short)(info.z * 100), info.speed);
                 }
                 catch (Exception e)
@@ -292,8 +291,8 @@ namespace GPSPlayer
             }
 
             // Called once after all points are added, in both playback paths, before the map and
-            // the rTFcrACLIL check run.
-            g_sensor.hHHc0G0WYW();
+            // the IsEmpty check run.
+            g_sensor.ComputeDistances();
 
             // The route is pushed to the browser only once its script has loaded. Otherwise only
             // lineArray and firstPoint are left set on the map form.
@@ -307,9 +306,9 @@ namespace GPSPlayer
                 map.browser.MoveAnFlyTo(map.firstPoint);
             }
 
-            // When rTFcrACLIL returns true, the user is warned and the video list is enabled
-            // again, after listBoxVideos_DoubleClick may have disabled it.
-            if (g_sensor.rTFcrACLIL())
+            // When IsEmpty returns true, the user is warned and the video list is enabled again,
+            // after listBoxVideos_DoubleClick may have disabled it.
+            if (g_sensor.IsEmpty())
             {
                 MessageBox.Show(Strings.NoGpsDataText(), Strings.HintText(), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 VideoListEnable(true);
@@ -381,7 +380,7 @@ namespace GPSPlayer
                             // from the end, so records of any length parse the same way. Under 14
                             // characters, Substring throws and the record is skipped.
                             tmFirstPoint = new DateTime(Int32.Parse(str2[i].Substring(len - 14, 4), this.culturInv), Int32.Parse(str2[i].Substring(len - 10, 2), this.culturInv), Int32.Parse(str2[i].Substring(len - 8, 2), this.culturInv), Int32.Parse(str2[i].Substring(len - 6, 2), this.culturInv), Int32.Parse(str2[i].Substring(len - 4, 2), this.culturInv), Int32.Parse(str2[i].Substring(len - 2, 2), this.culturInv));
-                            g_sensor.QsgcYJifId(tmFirstPoint);
+                            g_sensor.SetStartTime(tmFirstPoint);
                         }
 
                         // Position fields sit at fixed places from the start: char 0 is N or S and
@@ -445,7 +444,7 @@ namespace GPSPlayer
                         if (str2[i].Length < 64)
                         {
                             // XYZ = 0, speed = 0
-                            g_sensor.kymcs9lyLn(lat, lon, offset * 1000, 0, 0, 0, 0);
+                            g_sensor.AddPoint(lat, lon, offset * 1000, 0, 0, 0, 0);
                             continue;
                         }
 
@@ -484,7 +483,7 @@ namespace GPSPlayer
 
                         // Sums are scaled by 100 and cast to short, e.g. 1.234 becomes 123; the
                         // cast truncates toward zero. Speed is always 0 for this file format.
-                        g_sensor.kymcs9lyLn(lat, lon, offset * 1000, (short)(x * 100), (short)(y * 100), (short)(z * 100), 0);
+                        g_sensor.AddPoint(lat, lon, offset * 1000, (short)(x * 100), (short)(y * 100), (short)(z * 100), 0);
                     }
                     catch (Exception e)
                     {
@@ -493,7 +492,7 @@ namespace GPSPlayer
                 }
             }
 
-            g_sensor.hHHc0G0WYW();
+            g_sensor.ComputeDistances();
 
             // GPS 坐标上传到地图视图显示
             if (map.isJSLoaded)
@@ -506,7 +505,7 @@ namespace GPSPlayer
                 map.browser.MoveAnFlyTo(map.firstPoint);
             }
 
-            if (g_sensor.rTFcrACLIL())
+            if (g_sensor.IsEmpty())
             {
                 MessageBox.Show(Strings.NoGpsDataText(), Strings.HintText(), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 WindowLayoutManager.GetInstance().GetMainForm().VideoListEnable(true);
@@ -590,8 +589,8 @@ namespace GPSPlayer
 
             GPSPoint gpsInfo = new GPSPoint();
             
-            // When st8cUbE132 returns false, the readouts keep their last values.
-            if (!g_sensor.st8cUbE132(playPosition, gpsInfo))
+            // When TryGetPointAt returns false, the readouts keep their last values.
+            if (!g_sensor.TryGetPointAt(playPosition, gpsInfo))
                 return;
 
             // A stopped player clears the readouts instead of showing the last point.
@@ -603,9 +602,9 @@ namespace GPSPlayer
 
             WindowLayoutManager.GetInstance().GetMapForm().browser.MoveAndCenter(gpsInfo);
 
-            // p is read from mfrWjuwmkS at the index wpncBA4UTH returns for this position.
-            int index = g_sensor.wpncBA4UTH(playPosition);
-            var p = (GPSPoint) g_sensor.mfrWjuwmkS[index];
+            // p is read from points at the index IndexAt returns for this position.
+            int index = g_sensor.IndexAt(playPosition);
+            var p = (GPSPoint) g_sensor.points[index];
 
             // 设置车速
             labelSpeed.Text = ((int) p.speed).ToString();
@@ -1526,7 +1525,7 @@ namespace GPSPlayer
             }
 
             // With MapForm.IsChinese() and a loaded map, the list is disabled before playing; the
-            // rTFcrACLIL branch of the playback methods enables it again.
+            // IsEmpty branch of the playback methods enables it again.
             if (MapForm.IsChinese() && WindowLayoutManager.GetInstance().GetMapForm().isJSLoaded)
             {
                 VideoListEnable(false);
