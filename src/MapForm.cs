@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.IO;
@@ -22,7 +21,6 @@ namespace GPSPlayer
         public Browser browser = new GeckoMapBrowser();
         public bool isJSLoaded = false;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && this.components != null)
@@ -32,7 +30,6 @@ namespace GPSPlayer
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             this.SuspendLayout();
@@ -47,14 +44,12 @@ namespace GPSPlayer
             this.ResumeLayout(false);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public MapForm()
         {
             this.InitializeComponent();
             this.Icon = App.AppResources.AboutInfo.GetAppIcon();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void MapForm_Load(object sender, EventArgs e)
         {
             browser.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -68,7 +63,6 @@ namespace GPSPlayer
                 browser.Navigate(new Uri(Path.GetFullPath("GoogleMap.html"), UriKind.Absolute).AbsoluteUri);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Browser_JSLoaded()
         {
             // Set before drawing so other code can tell the page's script is ready to take calls.
@@ -87,14 +81,12 @@ namespace GPSPlayer
             browser.MoveAnFlyTo(firstPoint);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Browser_AddLineCompleted()
         {
             // The video list is enabled again only once the route has been drawn.
             global::AppCore.WindowLayoutManager.GetInstance().GetMainForm().VideoListEnable(true);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void MapForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is always cancelled so the form and its loaded map page survive; the layout
@@ -104,7 +96,6 @@ namespace GPSPlayer
             global::AppCore.WindowLayoutManager.GetInstance().ApplyViewSettings();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool IsChinese()
         {
             CultureInfo current = Thread.CurrentThread.CurrentUICulture;
