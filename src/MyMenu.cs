@@ -71,13 +71,12 @@ namespace GPSPlayer
             else if (e.ToolStrip is MenuStrip)
             {//顶级菜单的背景色
                 Blend blend = new Blend();
-                // The array names are reversed: "factors" feeds Positions and "positions" feeds
-                // Factors. Positions must rise from 0 to 1. With a 90° angle, the top and bottom
-                // edges show the start color, and at 0.5 of the height the mix is 90% end color.
-                float[] factors = new float[]{ 0f, 0.3f, 0.5f, 0.8f, 1f };
-                float[] positions = new float[] { 0f, 0.5f, 0.9f, 0.5f, 0f };
-                blend.Positions = factors; //改变颜色比例，出现一种渐变效果
-                blend.Factors = positions; //改变颜色比例，出现一种渐变效果
+                // Positions must rise from 0 to 1. With a 90° angle, the top and bottom edges show
+                // the start color, and at 0.5 of the height the mix is 90% end color.
+                float[] positions = new float[]{ 0f, 0.3f, 0.5f, 0.8f, 1f };
+                float[] factors = new float[] { 0f, 0.5f, 0.9f, 0.5f, 0f };
+                blend.Positions = positions; //改变颜色比例，出现一种渐变效果
+                blend.Factors = factors; //改变颜色比例，出现一种渐变效果
                 DrawRectableGradient(e.Graphics, e.AffectedBounds, _colorTable.MainMenuStartColor, _colorTable.MainMenuEndColor, 90.0f, blend);
             }
             else
@@ -98,12 +97,12 @@ namespace GPSPlayer
                 if (e.Item.Selected || e.Item.Pressed)
                 {
                     Blend blend = new Blend();
-                    float[] factors = new float[] { 0f, 0.3f, 0.5f, 0.8f, 1f };
+                    float[] positions = new float[] { 0f, 0.3f, 0.5f, 0.8f, 1f };
                     // Same layout as the bar background, but the peak is 1, so the middle of the
                     // hovered item is pure end color.
-                    float[] positions = new float[] { 0f, 0.5f, 1f, 0.5f, 0f };
-                    blend.Positions = factors;
-                    blend.Factors = positions;
+                    float[] factors = new float[] { 0f, 0.5f, 1f, 0.5f, 0f };
+                    blend.Positions = positions;
+                    blend.Factors = factors;
                     DrawRectableGradient(e.Graphics, new Rectangle(0, 0, e.Item.Size.Width, e.Item.Size.Height), _colorTable.MenuItemStartColor, _colorTable.MenuItemEndColor, 90f, blend);
                 }
                 else
