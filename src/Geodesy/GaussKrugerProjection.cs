@@ -9,7 +9,7 @@ namespace Geodesy
 	{
 		private double _projectedX;
 
-		private double _northing;
+		private double _projectedY;
 
 		private double _latitude;
 
@@ -27,21 +27,21 @@ namespace Geodesy
 		{
 		}
 
-		public double Distance(double E, double N, double FE, double FN)
+		public double Distance(double lon1, double lat1, double lon2, double lat2)
 		{
 			// The central meridian is set to the midpoint of the two longitudes, which overwrites
 			// any earlier SetCentralMeridian. For 116° and 118° it becomes 117°, so both points
 			// lie 1° from it.
-			SetCentralMeridian((E + FE) / 2.0);
-			double num2 = ProjectX(E, N);
-			double num3 = Northing(E, N);
-			double num4 = ProjectX(FE, FN);
-			double num5 = Northing(FE, FN);
-			double num6 = num2 - num4;
-			num6 *= num6;
-			double num7 = num3 - num5;
-			num7 *= num7;
-			return System.Math.Sqrt(num6 + num7);
+			SetCentralMeridian((lon1 + lon2) / 2.0);
+			double x1 = ProjectX(lon1, lat1);
+			double y1 = ProjectY(lon1, lat1);
+			double x2 = ProjectX(lon2, lat2);
+			double y2 = ProjectY(lon2, lat2);
+			double dx = x1 - x2;
+			dx *= dx;
+			double dy = y1 - y2;
+			dy *= dy;
+			return System.Math.Sqrt(dx + dy);
 		}
 
 		public void SetCentralMeridian(double cm)
@@ -49,105 +49,107 @@ namespace Geodesy
 			_centralMeridian = cm;
 		}
 
-		public double ToLatitude(double X, double Y)
-		{
-			double num = _firstEccentricity * _firstEccentricity;
-			double num2 = _secondEccentricity * _secondEccentricity;
-			// 1.570460641219E-07 is 1 / 6367558.4971, the arc coefficient used in ProjectX. This
-			// gives a first footpoint latitude in radians, which the sine series then corrects.
-			double num5 = 1.570460641219E-07 * X;
-			double num3 = num5 + 0.0025184647783 * System.Math.Sin(2.0 * num5) + 3.6998873E-06 * System.Math.Sin(4.0 * num5) + 7.4449E-09 * System.Math.Sin(6.0 * num5) + 1.828E-11 * System.Math.Sin(8.0 * num5);
-			double num6 = System.Math.Sin(num3);
-			double num7 = System.Math.Cos(num3);
-			// A cosine too small to change 1.0 means the pole. Returning early avoids dividing by
-			// it below.
-			if (num7 + 1.0 == 1.0)
-			{
-				_latitude = 0.0;
-				return _latitude;
-			}
-			double num8 = System.Math.Sqrt(1.0 - num * num6 * num6);
-			num8 = _semiMajorAxis / num8;
-			num6 /= num7;
-			double num4 = System.Math.Sqrt(num2) * num7;
-			double num9 = Y / num8;
-			double num10 = 1.0 - num9 * num9 * (1.0 + 2.0 * num6 * num6 + num4 * num4) / 6.0;
-			num10 += System.Math.Pow(num9, 4.0) * (5.0 + 28.0 * num6 * num6 + 24.0 * System.Math.Pow(num6, 4.0) + 6.0 * num4 * num4 + 8.0 * num4 * num4 * num6 * num6) / 120.0;
-			_latitude = Y / (num8 * num7) * num10 * 180.0 / 3.14159265;
-			// The series is an angle measured from the central meridian. Adding the meridian puts
-			// it in the same frame as the O argument of ProjectX.
-			_latitude += _centralMeridian;
-			return _latitude;
-		}
-
 		public double ToLongitude(double X, double Y)
 		{
-			double num = _firstEccentricity * _firstEccentricity;
-			double num2 = _secondEccentricity * _secondEccentricity;
-			double num5 = 1.570460641219E-07 * X;
-			double num3 = num5 + 0.0025184647783 * System.Math.Sin(2.0 * num5) + 3.6998873E-06 * System.Math.Sin(4.0 * num5) + 7.4449E-09 * System.Math.Sin(6.0 * num5) + 1.828E-11 * System.Math.Sin(8.0 * num5);
-			double num6 = System.Math.Sin(num3);
-			double num7 = System.Math.Cos(num3);
-			if (num7 + 1.0 == 1.0)
+			double eSq = _firstEccentricity * _firstEccentricity;
+			double ePrimeSq = _secondEccentricity * _secondEccentricity;
+			// 1.570460641219E-07 is 1 / 6367558.4971, the arc coefficient used in ProjectX. This
+			// gives a first footpoint latitude in radians, which the sine series then corrects.
+			double rectifyingLat = 1.570460641219E-07 * X;
+			double footLat = rectifyingLat + 0.0025184647783 * System.Math.Sin(2.0 * rectifyingLat) + 3.6998873E-06 * System.Math.Sin(4.0 * rectifyingLat) + 7.4449E-09 * System.Math.Sin(6.0 * rectifyingLat) + 1.828E-11 * System.Math.Sin(8.0 * rectifyingLat);
+			double t = System.Math.Sin(footLat);
+			double cosFoot = System.Math.Cos(footLat);
+			// A cosine too small to change 1.0 means the pole. Returning early avoids dividing by
+			// it below.
+			if (cosFoot + 1.0 == 1.0)
 			{
-				// At the pole the result is ±90 depending on the sign of the sine.
-				_longitude = ((num6 + 1.0 <= 1.0) ? (-90.0) : 90.0);
+				_longitude = 0.0;
 				return _longitude;
 			}
-			double num8 = System.Math.Sqrt(1.0 - num * num6 * num6);
-			num8 = _semiMajorAxis / num8;
-			num6 /= num7;
-			double num4 = System.Math.Sqrt(num2) * num7;
-			double num9 = Y / num8;
-			double num10 = 1.0 - num9 * num9 * (5.0 + 3.0 * num6 * num6 + num4 * num4 - 9.0 * num6 * num6 * num4 * num4) / 12.0;
-			num10 += System.Math.Pow(num9, 4.0) * (61.0 + 90.0 * num6 * num6 + 45.0 * System.Math.Pow(num6, 4.0)) / 360.0;
-			num10 = num10 * num9 * num9 * (1.0 + num4 * num4) * num6 / 2.0;
-			_longitude = (num3 - num10) * 180.0 / 3.14159265;
+			double n = System.Math.Sqrt(1.0 - eSq * t * t);
+			n = _semiMajorAxis / n;
+			// t held the sine so far; from here on it is the tangent.
+			t /= cosFoot;
+			double eta = System.Math.Sqrt(ePrimeSq) * cosFoot;
+			double yOverN = Y / n;
+			double series = 1.0 - yOverN * yOverN * (1.0 + 2.0 * t * t + eta * eta) / 6.0;
+			series += System.Math.Pow(yOverN, 4.0) * (5.0 + 28.0 * t * t + 24.0 * System.Math.Pow(t, 4.0) + 6.0 * eta * eta + 8.0 * eta * eta * t * t) / 120.0;
+			_longitude = Y / (n * cosFoot) * series * 180.0 / 3.14159265;
+			// The series is an angle measured from the central meridian. Adding the meridian puts
+			// it in the same frame as the longitude argument of ProjectX.
+			_longitude += _centralMeridian;
 			return _longitude;
 		}
 
-		/// <summary>
-		/// O and FY are degrees, with O measured against the current central meridian. The result
-		/// is the meridian arc length from the equator plus the correction for the offset from the
-		/// central meridian.
-		/// </summary>
-		public double ProjectX(double O, double FY)
+		public double ToLatitude(double X, double Y)
 		{
-			double num = O - _centralMeridian;
-			double num2 = _secondEccentricity * _secondEccentricity;
-			FY = FY * 3.141592654 / 180.0;
-			num = num * 3.141592654 / 180.0;
-			double num3 = System.Math.Sin(FY);
-			double num4 = System.Math.Cos(FY);
-			double num5 = num3 * num3;
-			double num6 = 1.0 - num5;
-			double num7 = _semiMajorAxis * num4 / System.Math.Sqrt(1.0 - _firstEccentricity * _firstEccentricity * num5);
-			double num8 = 6367558.4971 * FY - 16036.4803 * System.Math.Sin(FY * 2.0) + 16.8281 * System.Math.Sin(FY * 4.0) - 0.02198 * System.Math.Sin(FY * 6.0) + 3.1E-05 * System.Math.Sin(FY * 8.0);
-			double num9 = num2 * num6;
-			double num10 = 5.0 * num6 - num5 + num9 * (9.0 + 4.0 * num9) * num6 + num * num * (61.0 * num6 * num6 - num5 * (58.0 * num6 - num5)) / 30.0;
-			_projectedX = num7 * num * num * num * num / 24.0 * num10;
-			_projectedX = _projectedX * num3 + num8 + num7 * num3 * num * num / 2.0;
+			double eSq = _firstEccentricity * _firstEccentricity;
+			double ePrimeSq = _secondEccentricity * _secondEccentricity;
+			double rectifyingLat = 1.570460641219E-07 * X;
+			double footLat = rectifyingLat + 0.0025184647783 * System.Math.Sin(2.0 * rectifyingLat) + 3.6998873E-06 * System.Math.Sin(4.0 * rectifyingLat) + 7.4449E-09 * System.Math.Sin(6.0 * rectifyingLat) + 1.828E-11 * System.Math.Sin(8.0 * rectifyingLat);
+			double t = System.Math.Sin(footLat);
+			double cosFoot = System.Math.Cos(footLat);
+			if (cosFoot + 1.0 == 1.0)
+			{
+				// At the pole the result is ±90 depending on the sign of the sine.
+				_latitude = ((t + 1.0 <= 1.0) ? (-90.0) : 90.0);
+				return _latitude;
+			}
+			double n = System.Math.Sqrt(1.0 - eSq * t * t);
+			n = _semiMajorAxis / n;
+			// t held the sine so far; from here on it is the tangent.
+			t /= cosFoot;
+			double eta = System.Math.Sqrt(ePrimeSq) * cosFoot;
+			double yOverN = Y / n;
+			double series = 1.0 - yOverN * yOverN * (5.0 + 3.0 * t * t + eta * eta - 9.0 * t * t * eta * eta) / 12.0;
+			series += System.Math.Pow(yOverN, 4.0) * (61.0 + 90.0 * t * t + 45.0 * System.Math.Pow(t, 4.0)) / 360.0;
+			series = series * yOverN * yOverN * (1.0 + eta * eta) * t / 2.0;
+			_latitude = (footLat - series) * 180.0 / 3.14159265;
+			return _latitude;
+		}
+
+		/// <summary>
+		/// The longitude and latitude are degrees, with the longitude measured against the current
+		/// central meridian. The result is the meridian arc length from the equator plus the
+		/// correction for the offset from the central meridian.
+		/// </summary>
+		public double ProjectX(double longitude, double latitude)
+		{
+			double dLon = longitude - _centralMeridian;
+			double ePrimeSq = _secondEccentricity * _secondEccentricity;
+			latitude = latitude * 3.141592654 / 180.0;
+			dLon = dLon * 3.141592654 / 180.0;
+			double sinB = System.Math.Sin(latitude);
+			double cosB = System.Math.Cos(latitude);
+			double sinSq = sinB * sinB;
+			double cosSq = 1.0 - sinSq;
+			double nCosB = _semiMajorAxis * cosB / System.Math.Sqrt(1.0 - _firstEccentricity * _firstEccentricity * sinSq);
+			double arc = 6367558.4971 * latitude - 16036.4803 * System.Math.Sin(latitude * 2.0) + 16.8281 * System.Math.Sin(latitude * 4.0) - 0.02198 * System.Math.Sin(latitude * 6.0) + 3.1E-05 * System.Math.Sin(latitude * 8.0);
+			double etaSq = ePrimeSq * cosSq;
+			double series = 5.0 * cosSq - sinSq + etaSq * (9.0 + 4.0 * etaSq) * cosSq + dLon * dLon * (61.0 * cosSq * cosSq - sinSq * (58.0 * cosSq - sinSq)) / 30.0;
+			_projectedX = nCosB * dLon * dLon * dLon * dLon / 24.0 * series;
+			_projectedX = _projectedX * sinB + arc + nCosB * sinB * dLon * dLon / 2.0;
 			return _projectedX;
 		}
 
-		public double Northing(double O, double FY)
+		public double ProjectY(double longitude, double latitude)
 		{
 			// The result is in meters from the central meridian, negative to the west, with no
 			// false easting or zone number added.
-			double num = O - _centralMeridian;
-			double num2 = _secondEccentricity * _secondEccentricity;
-			FY = FY * 3.141592654 / 180.0;
-			num = num * 3.141592654 / 180.0;
-			double num3 = System.Math.Sin(FY);
-			double num4 = System.Math.Cos(FY);
-			double num5 = num3 * num3;
-			double num6 = 1.0 - num5;
-			double num7 = _semiMajorAxis * num4 / System.Math.Sqrt(1.0 - _firstEccentricity * _firstEccentricity * num5);
-			double num8 = num2 * num6;
-			double num9 = num6 - num5 + num8 * num6 + num * num / 20.0 * (5.0 * num6 * num6 - num5 * ((18.0 + 58.0 * num8) * num6 - num5) + 14.0 * num8 * num6 * num6);
-			_northing = num7 * num * num * num / 6.0 * num9;
-			_northing += num7 * num;
-			return _northing;
+			double dLon = longitude - _centralMeridian;
+			double ePrimeSq = _secondEccentricity * _secondEccentricity;
+			latitude = latitude * 3.141592654 / 180.0;
+			dLon = dLon * 3.141592654 / 180.0;
+			double sinB = System.Math.Sin(latitude);
+			double cosB = System.Math.Cos(latitude);
+			double sinSq = sinB * sinB;
+			double cosSq = 1.0 - sinSq;
+			double nCosB = _semiMajorAxis * cosB / System.Math.Sqrt(1.0 - _firstEccentricity * _firstEccentricity * sinSq);
+			double etaSq = ePrimeSq * cosSq;
+			double series = cosSq - sinSq + etaSq * cosSq + dLon * dLon / 20.0 * (5.0 * cosSq * cosSq - sinSq * ((18.0 + 58.0 * etaSq) * cosSq - sinSq) + 14.0 * etaSq * cosSq * cosSq);
+			_projectedY = nCosB * dLon * dLon * dLon / 6.0 * series;
+			_projectedY += nCosB * dLon;
+			return _projectedY;
 		}
 	}
 }
