@@ -355,18 +355,18 @@ namespace GPSPlayer
                 // Read as ASCII, since the record fields parsed below are plain digits and
                 // letters.
                 StreamReader streamReader = new StreamReader(mapDataPath, Encoding.ASCII);
-                string str = streamReader.ReadToEnd();
+                string content = streamReader.ReadToEnd();
                 streamReader.Close();
 
                 // Records are split at either of these two separator characters. An empty piece
                 // between two adjacent separators throws inside the try below and is skipped.
                 char[] seperator = new char[] { (char)0x3, (char)0xC };
-                string[] str2 = str.Split(seperator);
+                string[] records = content.Split(seperator);
                 DateTime tmFirstPoint = new DateTime(0);
 
                 // The piece after the last separator is never treated as a record, so "rec" plus
                 // one trailing separator gives Length 2 and a single pass.
-                for (int i = 0; i < str2.Length - 1; i++)
+                for (int i = 0; i < records.Length - 1; i++)
                 {
                     try
                     {
@@ -375,26 +375,26 @@ namespace GPSPlayer
                         // is measured from it.
                         if (tmFirstPoint.ToBinary() == 0)
                         {
-                            int len = str2[i].Length;
+                            int len = records[i].Length;
                             // A record ends in 14 digits laid out as yyyyMMddHHmmss, counted back
                             // from the end, so records of any length parse the same way. Under 14
                             // characters, Substring throws and the record is skipped.
-                            tmFirstPoint = new DateTime(Int32.Parse(str2[i].Substring(len - 14, 4), this.culturInv), Int32.Parse(str2[i].Substring(len - 10, 2), this.culturInv), Int32.Parse(str2[i].Substring(len - 8, 2), this.culturInv), Int32.Parse(str2[i].Substring(len - 6, 2), this.culturInv), Int32.Parse(str2[i].Substring(len - 4, 2), this.culturInv), Int32.Parse(str2[i].Substring(len - 2, 2), this.culturInv));
+                            tmFirstPoint = new DateTime(Int32.Parse(records[i].Substring(len - 14, 4), this.culturInv), Int32.Parse(records[i].Substring(len - 10, 2), this.culturInv), Int32.Parse(records[i].Substring(len - 8, 2), this.culturInv), Int32.Parse(records[i].Substring(len - 6, 2), this.culturInv), Int32.Parse(records[i].Substring(len - 4, 2), this.culturInv), Int32.Parse(records[i].Substring(len - 2, 2), this.culturInv));
                             g_sensor.SetStartTime(tmFirstPoint);
                         }
 
                         // Position fields sit at fixed places from the start: char 0 is N or S and
                         // char 9 is E or W. A record shorter than 10 characters throws here and is
                         // skipped.
-                        if (str2[i][0] != 'N' && str2[i][0] != 'S')
+                        if (records[i][0] != 'N' && records[i][0] != 'S')
                             continue;
-                        if (str2[i][9] != 'E' && str2[i][9] != 'W')
+                        if (records[i][9] != 'E' && records[i][9] != 'W')
                             continue;
 
-                        int start = str2[i].Length - 14;
+                        int start = records[i].Length - 14;
                         // This is the same 14-digit trailer as the base time, read forward from
                         // start instead of back from the end.
-                        DateTime t = new DateTime(Int32.Parse(str2[i].Substring(start, 4), this.culturInv), Int32.Parse(str2[i].Substring(start + 4, 2), this.culturInv), Int32.Parse(str2[i].Substring(start + 6, 2), this.culturInv), Int32.Parse(str2[i].Substring(start + 8, 2), this.culturInv), Int32.Parse(str2[i].Substring(start + 10, 2), this.culturInv), Int32.Parse(str2[i].Substring(start + 12, 2), this.culturInv));
+                        DateTime t = new DateTime(Int32.Parse(records[i].Substring(start, 4), this.culturInv), Int32.Parse(records[i].Substring(start + 4, 2), this.culturInv), Int32.Parse(records[i].Substring(start + 6, 2), this.culturInv), Int32.Parse(records[i].Substring(start + 8, 2), this.culturInv), Int32.Parse(records[i].Substring(start + 10, 2), this.culturInv), Int32.Parse(records[i].Substring(start + 12, 2), this.culturInv));
 
                         // Offset is in seconds from the base record, e.g. base 14:30:00 and this
                         // record 14:30:05 give 5. It goes to g_sensor in milliseconds.
@@ -403,33 +403,33 @@ namespace GPSPlayer
                         double lat = 0.0;
                         double lon = 0.0;
 
-                        if (str2[i][0] == 'N')
+                        if (records[i][0] == 'N')
                         {
                             // Two degree digits at 1–2, plus the six digits at 3–8 divided by
                             // 600000. Example "45" and "123456": 45 + 123456 / 600000 = 45.20576.
-                            lat = Double.Parse(str2[i].Substring(1, 2), this.culturInv);
-                            lat += Double.Parse(str2[i].Substring(3, 6), this.culturInv) / 600000;
+                            lat = Double.Parse(records[i].Substring(1, 2), this.culturInv);
+                            lat += Double.Parse(records[i].Substring(3, 6), this.culturInv) / 600000;
                         }
-                        else if (str2[i][0] == 'S')
+                        else if (records[i][0] == 'S')
                         {
                             // South is stored negative. Both parts are subtracted, so "45" and
                             // "123456" give -45.20576.
-                            lat = -Double.Parse((str2[i].Substring(1, 2)), this.culturInv);
-                            lat -= Double.Parse(str2[i].Substring(3, 6), this.culturInv) / 600000;
+                            lat = -Double.Parse((records[i].Substring(1, 2)), this.culturInv);
+                            lat -= Double.Parse(records[i].Substring(3, 6), this.culturInv) / 600000;
                         }
 
-                        if (str2[i][9] == 'E')
+                        if (records[i][9] == 'E')
                         {
                             // Longitude takes three degree digits at 10–12 and six digits at
                             // 13–18. Example "007" and "300000": 7 + 0.5 = 7.5, and W makes it
                             // -7.5.
-                            lon = Double.Parse(str2[i].Substring(10, 3), this.culturInv);
-                            lon += Double.Parse(str2[i].Substring(13, 6), this.culturInv) / 600000;
+                            lon = Double.Parse(records[i].Substring(10, 3), this.culturInv);
+                            lon += Double.Parse(records[i].Substring(13, 6), this.culturInv) / 600000;
                         }
-                        else if (str2[i][9] == 'W')
+                        else if (records[i][9] == 'W')
                         {
-                            lon = -Double.Parse(str2[i].Substring(10, 3), this.culturInv);
-                            lon -= Double.Parse(str2[i].Substring(13, 6), this.culturInv) / 600000;
+                            lon = -Double.Parse(records[i].Substring(10, 3), this.culturInv);
+                            lon -= Double.Parse(records[i].Substring(13, 6), this.culturInv) / 600000;
                         }
 
                         // Coordinates go to GPoint as InvariantCulture strings, so a comma-decimal
@@ -441,7 +441,7 @@ namespace GPSPlayer
 
                         // Records under 64 characters carry only position and time. They are
                         // recorded with zero X, Y and Z and zero speed.
-                        if (str2[i].Length < 64)
+                        if (records[i].Length < 64)
                         {
                             // XYZ = 0, speed = 0
                             g_sensor.AddPoint(lat, lon, offset * 1000, 0, 0, 0, 0);
@@ -451,7 +451,7 @@ namespace GPSPlayer
                         // Sensor data is 16 groups of three 4-character fields (X, Y, Z), 12
                         // characters per group, starting at index 27. The last group ends at index
                         // 219.
-                        int m1 = 27;
+                        int fieldStart = 27;
                         double x = 0.0;
                         double y = 0.0;
                         double z = 0.0;
@@ -462,18 +462,18 @@ namespace GPSPlayer
                         {
                             for (int j = 0; j < 16; j++)
                             {
-                                string str5 = str2[i].Substring(m1, 4);
+                                string field = records[i].Substring(fieldStart, 4);
                                 // Each field is divided by 1600 and summed over the 16 groups, so
                                 // a field "0800" adds 0.5.
-                                x += ((Double.Parse(str5, this.culturInv)) / 1600);
+                                x += ((Double.Parse(field, this.culturInv)) / 1600);
 
-                                str5 = str2[i].Substring(m1 + 4, 4);
-                                y += ((Double.Parse(str5, this.culturInv)) / 1600);
+                                field = records[i].Substring(fieldStart + 4, 4);
+                                y += ((Double.Parse(field, this.culturInv)) / 1600);
 
-                                str5 = str2[i].Substring(m1 + 8, 4);
-                                z += ((Double.Parse(str5, this.culturInv)) / 1600);
+                                field = records[i].Substring(fieldStart + 8, 4);
+                                z += ((Double.Parse(field, this.culturInv)) / 1600);
 
-                                m1 += 12;
+                                fieldStart += 12;
                             }
                         }
                         catch (Exception e)
