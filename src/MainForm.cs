@@ -860,8 +860,8 @@ namespace GPSPlayer
             // font fits any coordinate.
             string sample = "W: 000.000000°";
             int fontSize = getFitFontSize((int) (0.9*width - picWidth - 6d), textHeight/2, sample);
-            labelLat.Font = new Font("Consolas", (float) fontSize, FontStyle.Regular);
-            labelLon.Font = new Font("Consolas", (float) fontSize, FontStyle.Regular);
+            labelLat.Font = new Font("Consolas", fontSize, FontStyle.Regular);
+            labelLon.Font = new Font("Consolas", fontSize, FontStyle.Regular);
 
             Size textSize = measureStringDisplaySize(labelLat.Font, sample);
             int totalWidth = picWidth + textSize.Width + 6 + (int) (width*0.1);
@@ -882,16 +882,16 @@ namespace GPSPlayer
             int height = panelBottom22.Height;
 
             int titleFontSize = getFitFontSize(width, (int) (height*0.25), labelBottom221.Text);
-            labelBottom221.Font = new Font("Trebuchet MS", (float) titleFontSize, FontStyle.Regular);
+            labelBottom221.Font = new Font("Trebuchet MS", titleFontSize, FontStyle.Regular);
 
             // Sized for "000" so three-digit speeds fit.
             int speedFontSize = getFitFontSize(width - 6, (int) (height*0.7f), "000");
-            labelSpeed.Font = new Font("Trebuchet MS", (float) speedFontSize, FontStyle.Regular);
+            labelSpeed.Font = new Font("Trebuchet MS", speedFontSize, FontStyle.Regular);
             labelSpeed.Location = new Point(3, (int) (height*0.3f));
             labelSpeed.Size = new Size(width - 6, (int) (height*0.7f));
 
             int unitFontSize = getFitFontSize((int) (width*0.3), (int) (height*0.3), labelBottom222.Text);
-            labelBottom222.Font = new Font("Trebuchet MS", (float) unitFontSize, FontStyle.Regular);
+            labelBottom222.Font = new Font("Trebuchet MS", unitFontSize, FontStyle.Regular);
             Size unitSize = measureStringDisplaySize(labelBottom222.Font, labelBottom222.Text);
             // The unit label sits in the bottom-right corner.
             labelBottom222.Location = new Point(width - unitSize.Width, height - unitSize.Height);
@@ -901,12 +901,12 @@ namespace GPSPlayer
         private void adjustBottom23Control()
         {
             int fontSize = getBottom23FontSize();
-            labelBottom231.Font = new Font("Trebuchet MS", (float) fontSize, FontStyle.Regular);
-            labelCurrentDist.Font = new Font("Trebuchet MS", (float) fontSize, FontStyle.Regular);
-            labelBottom2322.Font = new Font("Trebuchet MS", (float) fontSize, FontStyle.Regular);
-            labelBottom233.Font = new Font("Trebuchet MS", (float) fontSize, FontStyle.Regular);
-            labelTotalDist.Font = new Font("Trebuchet MS", (float) fontSize, FontStyle.Regular);
-            labelBottom2342.Font = new Font("Trebuchet MS", (float) fontSize, FontStyle.Regular);
+            labelBottom231.Font = new Font("Trebuchet MS", fontSize, FontStyle.Regular);
+            labelCurrentDist.Font = new Font("Trebuchet MS", fontSize, FontStyle.Regular);
+            labelBottom2322.Font = new Font("Trebuchet MS", fontSize, FontStyle.Regular);
+            labelBottom233.Font = new Font("Trebuchet MS", fontSize, FontStyle.Regular);
+            labelTotalDist.Font = new Font("Trebuchet MS", fontSize, FontStyle.Regular);
+            labelBottom2342.Font = new Font("Trebuchet MS", fontSize, FontStyle.Regular);
         }
 
         // 取里程区域各标签都能容纳的最大字号
@@ -942,7 +942,7 @@ namespace GPSPlayer
             Graphics graphics = this.CreateGraphics();
             while (true)
             {
-                Font font = new Font("Trebuchet MS", (float) fontSize, FontStyle.Regular);
+                Font font = new Font("Trebuchet MS", fontSize, FontStyle.Regular);
                 Size size = TextRenderer.MeasureText(graphics, text, font, new Size(0, 0), TextFormatFlags.LeftAndRightPadding);
                 font.Dispose();
                 if (size.Width > maxWidth || size.Height > maxHeight)
@@ -1557,20 +1557,20 @@ namespace GPSPlayer
             e.DrawBackground();
             e.DrawFocusRectangle();
             VideoEntry item = (VideoEntry)movieList[e.Index];
-            Font nameFont = new Font("Trebuchet MS", (float)14.25, FontStyle.Regular);
+            Font nameFont = new Font("Trebuchet MS", 14.25f, FontStyle.Regular);
             string fileName = Path.GetFileName(item.Path);
             Size realSize = measureStringDisplaySize(nameFont, fileName);
             // HorizontalExtent only grows, to the widest name plus 10 pixels, so the list can
             // scroll to long names.
             if (realSize.Width + 10 > listBoxVideos.HorizontalExtent)
                 listBoxVideos.HorizontalExtent = realSize.Width + 10;
-            e.Graphics.DrawString(fileName, nameFont, Brushes.White, (float) (e.Bounds.X + 3), (float) e.Bounds.Y);
+            e.Graphics.DrawString(fileName, nameFont, Brushes.White, e.Bounds.X + 3, e.Bounds.Y);
 
             // 如果记录的时间不为空,则显示时间数据.
             if (item.Created.ToBinary() != 0)
-                using (Font dateFont = new Font("Trebuchet MS", (float) 10, FontStyle.Regular))
+                using (Font dateFont = new Font("Trebuchet MS", 10, FontStyle.Regular))
                     e.Graphics.DrawString(item.Created.ToString(), dateFont,
-                                          Brushes.White, (float) (e.Bounds.X + 3), (float) (e.Bounds.Y + 22));
+                                          Brushes.White, e.Bounds.X + 3, e.Bounds.Y + 22);
             nameFont.Dispose();
         }
 
@@ -1648,11 +1648,9 @@ namespace GPSPlayer
             moveExtList.Add(".avi");
             moveExtList.Add(".3gp");
             moveExtList.Add(".ts");
-            List<string> vidios = moveExtList;
-
             List<string> filePathList = new List<string>();
 
-            if (File.Exists(filePath) && vidios.Contains(Path.GetExtension(filePath).ToLower()))
+            if (File.Exists(filePath) && moveExtList.Contains(Path.GetExtension(filePath).ToLower()))
             {
                 filePathList.Add(filePath);
             }
@@ -1662,7 +1660,7 @@ namespace GPSPlayer
             {
                 foreach (string s in Directory.GetFiles(filePath))
                 {
-                    if (vidios.Contains(Path.GetExtension(s).ToLower()))
+                    if (moveExtList.Contains(Path.GetExtension(s).ToLower()))
                     {
                         filePathList.Add(s);
                     }
