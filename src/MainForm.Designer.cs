@@ -440,7 +440,7 @@ namespace GPSPlayer
             this.tableLayoutPanelBottom2.Controls.Add(this.tableLayoutPanelBottom23, 2, 0);
             this.tableLayoutPanelBottom2.ForeColor = System.Drawing.Color.White;
             this.tableLayoutPanelBottom2.Name = "tableLayoutPanelBottom2";
-            this.tableLayoutPanelBottom2.CellPaint += new System.Windows.Forms.TableLayoutCellPaintEventHandler(this.tableLayoutPanel6_CellPaint);
+            this.tableLayoutPanelBottom2.CellPaint += new System.Windows.Forms.TableLayoutCellPaintEventHandler(this.tableLayoutPanelBottom2_CellPaint);
             // 
             // panelBottom21
             // 

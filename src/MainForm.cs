@@ -654,7 +654,7 @@ namespace GPSPlayer
 
         #region 自动化布局部分
 
-        private void tableLayoutPanel6_CellPaint(object sender, TableLayoutCellPaintEventArgs e)
+        private void tableLayoutPanelBottom2_CellPaint(object sender, TableLayoutCellPaintEventArgs e)
         {
             using (Pen pen = new Pen(Color.Black))
                 e.Graphics.DrawRectangle(pen, e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width, e.CellBounds.Height);
