@@ -171,11 +171,9 @@ namespace GPSPlayer
             // The font file must sit in the startup folder. AddFontFile throws when it is absent,
             // and Families[0] needs at least one family loaded.
             pf.AddFontFile(Path.GetFullPath(Application.StartupPath + "\\Malgun_Gothic.ttf"));
-            FontFamily fm = pf.Families[0];
             // Made by the family's name: Mono's libgdiplus cannot measure a font made from a
             // private collection's family (FontFamilyNotFound), so setting it would throw.
-            System.Drawing.Font fnt2 = new Font(fm.Name, 15.75f, FontStyle.Regular);
-            comboBoxLanguage.Font = fnt2;
+            comboBoxLanguage.Font = new Font(pf.Families[0].Name, 15.75f, FontStyle.Regular);
 
             CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
             // Walk up to the neutral parent so a specific culture matches a key in GetLanguage,
